@@ -465,7 +465,12 @@ namespace ZalbeZo
         /// Copy, Cut and Paste act on the current selection and the system clipboard. With no
         /// selection, Copy and Cut leave the clipboard as it was.
         /// </summary>
-        private void CopyToolStripMenuItem_Click(object sender, EventArgs e) => TextBox1.Copy();
+        private void CopyToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // Mono's TextBox.Copy empties the clipboard when nothing is selected.
+            if (TextBox1.SelectionLength > 0)
+                TextBox1.Copy();
+        }
 
         private void CutToolStripMenuItem_Click(object sender, EventArgs e) => TextBox1.Cut();
 
