@@ -268,11 +268,11 @@ namespace ZalbeZo.Tests
             var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
             Type(window, 300, 300, "type \"saved text\"");
             Type(window, 300, 300, "key ctrl+s");
-            Type(WaitForWindow("^Save As$"), 300, 330, "key Escape");
+            Type(WaitForWindow("^Save As$"), 300, 330, "type " + path + " key Escape");
             Assert.False(program.WaitForExit(1000));
             Assert.False(File.Exists(path));
             Type(window, 300, 300, "key ctrl+s");
-            Type(WaitForWindow("^Save As$"), 300, 330, "type " + path);
+            Type(WaitForWindow("^Save As$"), 300, 330, "key ctrl+a type " + path);
             Xdotool("key Return");
             Assert.True(program.WaitForExit(20000));
             Assert.Equal(Encoding.UTF8.GetPreamble().Concat(Encoding.UTF8.GetBytes("saved text")), File.ReadAllBytes(path));
