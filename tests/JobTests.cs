@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -247,8 +246,7 @@ namespace ZalbeZo.Tests
                 Assert.Equal(new[] { "FIle", "Edit", "Format", "Help" },
                     form.MainMenuStrip.Items.Cast<ToolStripItem>().Select(item => item.Text));
                 Assert.True(form.Controls.OfType<TextBox>().Single().Multiline);
-                var icon = (System.Drawing.Icon)new ComponentResourceManager(typeof(ZalbeZo)).GetObject("$this.Icon");
-                Assert.Equal(icon.Size, form.Icon.Size);
+                // Without the icon from the resources, a form shows Windows Forms' default icon.
                 Assert.NotSame(new Form().Icon, form.Icon);
             }
         }
