@@ -402,17 +402,24 @@ namespace ZalbeZo
 
         /// <summary>
         /// NoInlining and NoOptimization keep this method as its own frame, as the Visual Basic
-        /// runtime expects for the ProjectData.EndApp call below.
+        /// runtime expects for the ProjectData.EndApp call that the Save handler makes from here.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void NewToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Interaction.MsgBox(" (DONT WORK CLICK CANCEL OR YOUR WORK WILL BE GONE )Do you want to save changes....", MsgBoxStyle.YesNoCancel);
-            // The text is cleared before the application ends.
+            MsgBoxResult answer = Interaction.MsgBox("Do you want to save changes....", MsgBoxStyle.YesNoCancel);
+            // Cancel, or closing the prompt, keeps the text.
+            if (answer == MsgBoxResult.Cancel)
+                return;
+            // Yes saves through the Save handler, which ends the program after a successful save;
+            // back here, the save was cancelled and the text is kept.
+            if (answer == MsgBoxResult.Yes)
+            {
+                SaveToolStripMenuItem_Click(sender, e);
+                return;
+            }
+            // No clears the text for a new document.
             TextBox1.Text = "";
-            // Ends the whole application, not just this form, so the FormClosing and Closed steps
-            // of a normal Close are not relied on here.
-            ProjectData.EndApp();
         }
 
         private void OpenToolStripMenuItem_Click(object sender, EventArgs e)
@@ -428,7 +435,7 @@ namespace ZalbeZo
 
         /// <summary>
         /// Kept as its own unoptimized frame for the same reason as the New handler, because it
-        /// also calls ProjectData.EndApp.
+        /// calls ProjectData.EndApp.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void SaveToolStripMenuItem_Click(object sender, EventArgs e)
@@ -451,8 +458,8 @@ namespace ZalbeZo
         private void PrintToolStripMenuItem_Click(object sender, EventArgs e) => PrintDialog1.ShowDialog();
 
         /// <summary>
-        /// Close goes through the normal form closing path, unlike the New and Save handlers, which
-        /// end the application directly.
+        /// Close goes through the normal form closing path, unlike a save from the Save or New
+        /// handler, which ends the application directly.
         /// </summary>
         private void ExitToolStripMenuItem_Click(object sender, EventArgs e) => Close();
 
@@ -472,7 +479,12 @@ namespace ZalbeZo
                 TextBox1.Copy();
         }
 
-        private void CutToolStripMenuItem_Click(object sender, EventArgs e) => TextBox1.Cut();
+        private void CutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // Mono's TextBox.Cut, like Copy, empties the clipboard when nothing is selected.
+            if (TextBox1.SelectionLength > 0)
+                TextBox1.Cut();
+        }
 
         private void PasteToolStripMenuItem_Click(object sender, EventArgs e) => TextBox1.Paste();
 

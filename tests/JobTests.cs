@@ -63,6 +63,16 @@ namespace ZalbeZo.Tests
             dialog.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
 
         [Fact]
+        public void New_Cancel_KeepsTheText_No_ClearsIt()
+        {
+            Box.Text = "unsaved";
+            ClickAndAnswer("NewToolStripMenuItem", dialog => Press(dialog, "Cancel"));
+            Assert.Equal("unsaved", Box.Text);
+            ClickAndAnswer("NewToolStripMenuItem", dialog => Press(dialog, "No"));
+            Assert.Equal("", Box.Text);
+        }
+
+        [Fact]
         public void Open_PutsTheChosenFileInTheBox()
         {
             var path = Path.GetTempFileName();
@@ -118,13 +128,16 @@ namespace ZalbeZo.Tests
         }
 
         [Fact]
-        public void Copy_WithoutSelection_LeavesTheClipboard()
+        public void CopyAndCut_WithoutSelection_LeaveTheClipboard()
         {
             Clipboard.SetText("before");
             Box.Text = "hello world";
             Box.Select(2, 0);
             Click("CopyToolStripMenuItem");
             Assert.Equal("before", Clipboard.GetText());
+            Click("CutToolStripMenuItem");
+            Assert.Equal("before", Clipboard.GetText());
+            Assert.Equal("hello world", Box.Text);
         }
 
         [Fact]
@@ -189,7 +202,7 @@ namespace ZalbeZo.Tests
     }
 
     /// <summary>
-    /// The start, and the jobs that end the program through ProjectData.EndApp, on the built
+    /// The start, and the jobs that can end the program through ProjectData.EndApp, on the built
     /// ZalbeZo.exe driven with xdotool as a user drives it.
     /// </summary>
     public class ProgramTests : IDisposable
@@ -252,12 +265,12 @@ namespace ZalbeZo.Tests
         }
 
         [Fact]
-        public void New_AsksThenEndsTheProgram()
+        public void New_Yes_AsksWhereToSave_Cancel_KeepsItRunning()
         {
             Type(window, 300, 300, "key ctrl+n");
-            Type(WaitForWindow("^ZalbeZo$"), 10, 10, "key Escape");
-            Assert.True(program.WaitForExit(20000));
-            Assert.Equal(0, program.ExitCode);
+            Type(WaitForWindow("^ZalbeZo$"), 10, 10, "key Return");
+            Type(WaitForWindow("^Save As$"), 300, 330, "key Escape");
+            Assert.False(program.WaitForExit(1000));
         }
 
         [Fact]
