@@ -214,8 +214,12 @@ namespace ZalbeZo.Tests
 
         public void Dispose()
         {
+            // Its windows must be gone before the next test looks for the main window.
             if (!program.HasExited)
+            {
                 program.Kill();
+                program.WaitForExit();
+            }
             program.Dispose();
         }
 
