@@ -26,9 +26,9 @@ namespace ZalbeZo
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private MenuStrip _MenuStrip1;
 
-        [AccessedThroughProperty("FIleToolStripMenuItem")]
+        [AccessedThroughProperty("FileToolStripMenuItem")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private ToolStripMenuItem _FIleToolStripMenuItem;
+        private ToolStripMenuItem _FileToolStripMenuItem;
 
         [AccessedThroughProperty("NewToolStripMenuItem")]
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -121,11 +121,11 @@ namespace ZalbeZo
             set => _MenuStrip1 = value;
         }
 
-        internal virtual ToolStripMenuItem FIleToolStripMenuItem
+        internal virtual ToolStripMenuItem FileToolStripMenuItem
         {
-            get => _FIleToolStripMenuItem;
+            get => _FileToolStripMenuItem;
             [MethodImpl(MethodImplOptions.Synchronized)]
-            set => _FIleToolStripMenuItem = value;
+            set => _FileToolStripMenuItem = value;
         }
 
         /// <summary>
@@ -544,7 +544,7 @@ namespace ZalbeZo
             var componentResourceManager = new ComponentResourceManager(typeof(ZalbeZo));
             TextBox1 = new TextBox();
             MenuStrip1 = new MenuStrip();
-            FIleToolStripMenuItem = new ToolStripMenuItem();
+            FileToolStripMenuItem = new ToolStripMenuItem();
             NewToolStripMenuItem = new ToolStripMenuItem();
             OpenToolStripMenuItem = new ToolStripMenuItem();
             SaveToolStripMenuItem = new ToolStripMenuItem();
@@ -572,7 +572,7 @@ namespace ZalbeZo
             TextBox1.TabIndex = 0;
             MenuStrip1.Items.AddRange(new ToolStripItem[4]
             {
-        FIleToolStripMenuItem,
+        FileToolStripMenuItem,
         EditToolStripMenuItem,
         FormatToolStripMenuItem,
         HelpToolStripMenuItem
@@ -582,7 +582,7 @@ namespace ZalbeZo
             MenuStrip1.Size = new Size(1141, 24);
             MenuStrip1.TabIndex = 1;
             MenuStrip1.Text = "MenuStrip1";
-            FIleToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[5]
+            FileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[5]
             {
         NewToolStripMenuItem,
         OpenToolStripMenuItem,
@@ -590,9 +590,9 @@ namespace ZalbeZo
         PrintToolStripMenuItem,
         ExitToolStripMenuItem
             });
-            FIleToolStripMenuItem.Name = "FIleToolStripMenuItem";
-            FIleToolStripMenuItem.Size = new Size(37, 20);
-            FIleToolStripMenuItem.Text = "FIle";
+            FileToolStripMenuItem.Name = "FileToolStripMenuItem";
+            FileToolStripMenuItem.Size = new Size(37, 20);
+            FileToolStripMenuItem.Text = "FIle";
             NewToolStripMenuItem.Name = "NewToolStripMenuItem";
             NewToolStripMenuItem.ShortcutKeys = Keys.N | Keys.Control;
             NewToolStripMenuItem.Size = new Size(180, 22);
