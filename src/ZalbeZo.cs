@@ -570,7 +570,7 @@ namespace ZalbeZo
             TextBox1.Name = "TextBox1";
             TextBox1.Size = new Size(1145, 571);
             TextBox1.TabIndex = 0;
-            MenuStrip1.Items.AddRange(new ToolStripItem[4]
+            MenuStrip1.Items.AddRange(new ToolStripItem[]
             {
         FileToolStripMenuItem,
         EditToolStripMenuItem,
@@ -582,7 +582,7 @@ namespace ZalbeZo
             MenuStrip1.Size = new Size(1141, 24);
             MenuStrip1.TabIndex = 1;
             MenuStrip1.Text = "MenuStrip1";
-            FileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[5]
+            FileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
             {
         NewToolStripMenuItem,
         OpenToolStripMenuItem,
@@ -613,7 +613,7 @@ namespace ZalbeZo
             ExitToolStripMenuItem.ShortcutKeys = Keys.E | Keys.Control;
             ExitToolStripMenuItem.Size = new Size(180, 22);
             ExitToolStripMenuItem.Text = "Exit";
-            EditToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[5]
+            EditToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
             {
         UndoToolStripMenuItem,
         CopyToolStripMenuItem,
@@ -644,7 +644,7 @@ namespace ZalbeZo
             SelectAllToolStripMenuItem.ShortcutKeys = Keys.A | Keys.Control;
             SelectAllToolStripMenuItem.Size = new Size(180, 22);
             SelectAllToolStripMenuItem.Text = "Select All";
-            FormatToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[1]
+            FormatToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
             {
         FontToolStripMenuItem
             });
