@@ -283,11 +283,12 @@ namespace ZalbeZo.Tests
             var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
             Type(window, 300, 300, "type \"saved text\"");
             Type(window, 300, 300, "key ctrl+s");
-            Type(WaitForWindow("^Save As$"), 300, 330, "type " + path + " key Escape");
+            // (250, 364) is in the Save As dialog's File name box; keys typed before a click there may go to the file list.
+            Type(WaitForWindow("^Save As$"), 250, 364, "type " + path + " key Escape");
             Assert.False(program.WaitForExit(1000));
             Assert.False(File.Exists(path));
             Type(window, 300, 300, "key ctrl+s");
-            Type(WaitForWindow("^Save As$"), 300, 330, "key ctrl+a type " + path);
+            Type(WaitForWindow("^Save As$"), 250, 364, "key ctrl+a type " + path);
             Xdotool("key Return");
             Assert.True(program.WaitForExit(20000));
             Assert.Equal(Encoding.UTF8.GetPreamble().Concat(Encoding.UTF8.GetBytes("saved text")), File.ReadAllBytes(path));
